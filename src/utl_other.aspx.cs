@@ -15,11 +15,11 @@ public partial class UTL_Other : System.Web.UI.Page
 {
     protected global::DevExpress.Web.ASPxTabControl.ASPxPageControl ASPxPageControl1;
 
-    private int COSNT_SUCCEED=0;
-    private int COSNT_FAILURE = 1;
-    private string COSNT_L1 = "1";
-    private string COSNT_L2 = "2";
-    private string COSNT_L3 = "3";
+    private int CONST_SUCCEED=0;
+    private int CONST_FAILURE = 1;
+    private string CONST_L1 = "1";
+    private string CONST_L2 = "2";
+    private string CONST_L3 = "3";
 
 
     protected global::System.Web.Profile.DefaultProfile Profile
